@@ -598,6 +598,20 @@ namespace ZenviTix.OpenPlatform.OutputManagement.Proxy {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.MessageContractAttribute()]
     public class loginRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=0)]
+        public string UserName;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Order=1)]
+        public string Password;
+        
+        public loginRequest() {
+        }
+        
+        public loginRequest(string UserName, string Password) {
+            this.UserName = UserName;
+            this.Password = Password;
+        }
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
