@@ -42,11 +42,11 @@ namespace ZenviTix.OpenPlatform.OutputManagement.Sample
             formData.TextSaveFile = (args.Length > 4) ? args[4] : null;
             formData.CommandObject = Activator.CreateInstance(command.GetParameters()[0].ParameterType);
 
-            ChannelFactory<OutputManagementServicePortType> factory = new ChannelFactory<OutputManagementServicePortType>(new BasicHttpBinding(), new EndpointAddress(formData.TextBoxConnectMfp));
+            ChannelFactory<OutputManagementServicePortType> factory = new ChannelFactory<OutputManagementServicePortType>(new BasicHttpBinding());
             int exitCode = 0;
             try
             {
-                OutputManagementServicePortType channel = factory.CreateChannel();
+                OutputManagementServicePortType channel = factory.CreateChannel(new EndpointAddress(formData.TextBoxConnectMfp));
                 channel.login(new loginRequest(formData.TextBoxUserName, formData.TextBoxPasswords));
                 traceLog.TraceVerboseMethodStart(0, command.Name, formData.CommandObject);
                 object reply = command.Invoke(channel, BindingFlags.DoNotWrapExceptions, null, new object[] { formData.CommandObject }, null);
@@ -66,9 +66,9 @@ namespace ZenviTix.OpenPlatform.OutputManagement.Sample
                     }
                 }
             }
-            catch (Exception e) when (e is CommunicationException || e is TimeoutException)
+            catch (Exception e) when (e is CommunicationException || e is TimeoutException || e is UriFormatException || e is ArgumentException)
             {
-                // A device fault or a connection failure.
+                // A device fault, a connection failure or an MFP address that is not an http URI.
                 ErrorInformation errorInformation = new ErrorInformation();
                 errorInformation.ExecuteMFPCommand = command.Name;
                 errorInformation.CommandException = traceLog.TraceErrorData(0, command.Name, e);

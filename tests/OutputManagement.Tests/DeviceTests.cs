@@ -101,6 +101,8 @@ namespace ZenviTix.OpenPlatform.OutputManagement.Tests
             Assert.Contains("workflows.xml is not a valid path.", this.Run(0, this.address, "admin", "secret", "getAllWorkflow", "workflows.xml"));
             Assert.False(File.Exists(Path.Combine(this.folder, "workflows.xml")));
             Assert.StartsWith("Usage: ", this.Run(1, this.address, "admin", "secret", "unknownCommand"));
+            Assert.Contains("getAllWorkflow: Invalid URI", this.Run(1, this.address.Substring("http://".Length), "admin", "secret", "getAllWorkflow"));
+            Assert.Contains("getAllWorkflow: The provided URI scheme 'https' is invalid", this.Run(1, "https" + this.address.Substring("http".Length), "admin", "secret", "getAllWorkflow"));
         }
     }
 }

@@ -45,9 +45,11 @@ namespace ZenviTix.OpenPlatform.OutputManagement.Tests
         public void SaveXmlFailsForMissingOrUnknownInput()
         {
             string file = Path.Combine(folder, "bad.xml");
+            File.WriteAllText(file, "kept");
             Assert.False(Utility.SaveXml(null, new FormData()));
             Assert.False(Utility.SaveXml(file, null));
             Assert.False(Utility.SaveXml(file, new FormData { CommandObject = new copyParameterType() }));
+            Assert.Equal("kept", File.ReadAllText(file));
         }
 
         [Fact]
@@ -70,6 +72,7 @@ namespace ZenviTix.OpenPlatform.OutputManagement.Tests
             }
             Assert.False(Utility.IsNumeric("five"));
             Assert.False(Utility.IsNumeric((string)null));
+            Assert.False(Utility.IsNumeric((object)null));
         }
     }
 }

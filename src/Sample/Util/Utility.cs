@@ -114,8 +114,8 @@ namespace ZenviTix.OpenPlatform.OutputManagement.Sample.Util
         /// <returns>For Number "true", and for others "false".</returns>
         public static bool IsNumeric(object targetObject)
         {
-            // A null argument throws NullReferenceException here rather than returning false.
-            return IsNumeric(targetObject.ToString());
+            // A null argument gives false, as a null string does.
+            return IsNumeric(targetObject?.ToString());
         }
 
         /// <summary>
@@ -195,14 +195,16 @@ namespace ZenviTix.OpenPlatform.OutputManagement.Sample.Util
                 {
                     // Serialize.
                     XmlSerializer serializer = new XmlSerializer(targetObject.GetType());
-                    // FileMode.Create replaces an existing file with the same name. If Serialize
-                    // then fails, the file may be left empty or partly written.
+                    // FileMode.Create below replaces an existing file with the same name, and
+                    // only once Serialize has succeeded, so a failed save leaves that file as it was.
+                    MemoryStream serialized = new MemoryStream();
+                    serializer.Serialize(serialized, targetObject);
                     using (fileStream = new System.IO.FileStream(saveFileName, System.IO.FileMode.Create))
                     {
                         // XmlSerializer needs a public type with a parameterless constructor. If
                         // it does not have one, construction above throws
                         // InvalidOperationException, which is logged below and gives false.
-                        serializer.Serialize(fileStream, targetObject);
+                        serialized.WriteTo(fileStream);
                     }
 
                     returnValue = true;
