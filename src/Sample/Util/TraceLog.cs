@@ -214,7 +214,7 @@ namespace ZenviTix.OpenPlatform.OutputManagement.Sample.Util
         {
             // Capacity is only a hint of 16 characters for the prefix plus 16 per argument; for
             // example 3 arguments reserve 64. The builder grows if the text is longer.
-            int estimatedCapacity = 16 + ((arguments == null) ? 0 : (int)(arguments.Length * 16));
+            int estimatedCapacity = 16 + ((arguments == null) ? 0 : arguments.Length * 16);
             StringBuilder logMessage = new StringBuilder("Start : ", estimatedCapacity);
 
             // Acquire the arguments.
